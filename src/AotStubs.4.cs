@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// still sees the stub methods below. The methods exist only so that the operators and generic
 	/// invoker types they mention get compiled ahead of time; what they compute is never used.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Marked on its own so the stripper treats this method as a root. This stub covers the

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// when no ordinary code refers to them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The name records the type a graph node was built on. PanelSettings has no equality
