@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Mono.Cecil;
@@ -45,6 +46,29 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
 					Assert.Contains(called, m => m.Name == "Invoke" && m.Parameters.Count == 2 && m.Parameters[1].ParameterType.IsArray);
 					Assert.Contains(called, m => m.Name == "Invoke" && m.Parameters.Count == 1);
 				});
+			}
+		}
+
+		[Fact]
+		public void ExampleKeepsOnlyMarkedStubsWithWhatTheyCall()
+		{
+			using (var module = ReadBuilt())
+			{
+				var unmarked = module.GetType(typeof(AotStubs).FullName).Methods.Single(m => m.Name == "UnityEngine_UI_Button_op_Equality");
+				unmarked.CustomAttributes.Clear();
+				var output = new StringWriter();
+				Program.Keep(module, output);
+				var lines = output.ToString().TrimEnd().Split(output.NewLine);
+				var listed = lines.SkipWhile(line => line != "UnityEngine_UI_Button_op_Implicit").Skip(1).TakeWhile(line => line.StartsWith("\t"));
+				Assert.Equal(new[]
+				{
+					"\tSystem.Boolean UnityEngine.Object::op_Implicit(UnityEngine.Object)",
+					"\tSystem.Void Unity.VisualScripting.StaticFunctionInvoker`2<UnityEngine.Object,System.Boolean>::.ctor(System.Reflection.MethodInfo)",
+					"\tSystem.Object Unity.VisualScripting.InvokerBase::Invoke(System.Object,System.Object[])",
+					"\tSystem.Object Unity.VisualScripting.InvokerBase::Invoke(System.Object)",
+				}, listed);
+				Assert.DoesNotContain("UnityEngine_UI_Button_op_Equality", lines);
+				Assert.Equal("399 stubs kept", lines.Last());
 			}
 		}
 	}
