@@ -6,9 +6,10 @@ using UnityEngine.Scripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// Keeps the class from being removed by managed code stripping, so the ahead-of-time build
-	/// still sees the stub methods below. The methods exist only so that the operators and generic
-	/// invoker types they mention get compiled ahead of time; what they compute is never used.
+	/// The [Preserve] on this class in AotStubs.cs keeps it from being removed by managed code
+	/// stripping, so the ahead-of-time build still sees the stub methods below. The methods exist
+	/// only so that the operators and generic invoker types they mention get compiled ahead of
+	/// time; what they compute is never used.
 	/// </summary>
 	public partial class AotStubs
 	{
