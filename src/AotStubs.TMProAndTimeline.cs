@@ -16,11 +16,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Settings_op_Implicit() {
 			// The local is typed as UnityEngine.Object, so the conversion bound here is the one
 			// UnityEngine.Object declares. The method name records which type the graph met it on.
-			var TT = default(Object);
+			var value = default(Object);
 			// The explicit cast still binds to the implicit operator, whose metadata name is
 			// op_Implicit. It yields false for a null or destroyed object, so with this default
 			// value output is false.
-			bool output; output = (bool)TT;
+			bool output = (bool)value;
 
 			// The type arguments mirror the operator's signature: one Object in, bool out. A
 			// different argument list would be a separate generic instantiation, and the one
@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var s = new StaticFunctionInvoker<Object, bool>(default);
 			// Calls Invoke with the same argument count the operator takes, so that call path is
 			// compiled for this instantiation.
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			// The cast fixes which Invoke overload a lone null binds to. That one-argument call
 			// form is then compiled as well.
 			s.Invoke((object)null);
@@ -36,29 +36,29 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Settings_op_Equality() {
-			// Both operands are default, so T == U is true here. UnityEngine.Object's equality
+			// Both operands are default, so left == right is true here. UnityEngine.Object's equality
 			// also treats a destroyed object as equal to null.
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			// Two Object parameters and a bool result match op_Equality. The inequality stub below
 			// uses the same type arguments.
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
+			var left = default(Object);
+			var right = default(Object);
 			// The operands are the same as in the equality stub, so this gives false, its
 			// negation.
-			bool output; output = T != U;
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		/// <summary>
@@ -68,11 +68,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
@@ -82,23 +82,23 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		/// <summary>
@@ -106,157 +106,157 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Text_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Text_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Text_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
@@ -266,11 +266,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
@@ -280,85 +280,85 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		/// <summary>
@@ -367,146 +367,146 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		/// <summary>
@@ -515,137 +515,137 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit() {
-			var TT = default(Object);
-			bool output; output = (bool)TT;
+			var value = default(Object);
+			bool output = (bool)value;
 
 			var s = new StaticFunctionInvoker<Object, bool>(default);
-			s.Invoke(null, TT);
+			s.Invoke(null, value);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Equality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T == U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left == right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Inequality() {
-			var T = default(Object);
-			var U = default(Object);
-			bool output; output = T != U;
+			var left = default(Object);
+			var right = default(Object);
+			bool output = left != right;
 
 			var s = new StaticFunctionInvoker<Object, Object, bool>(default);
-			s.Invoke(null, T, U);
+			s.Invoke(null, left, right);
 			s.Invoke((object)null);
 		}
 
