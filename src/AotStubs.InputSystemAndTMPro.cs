@@ -29,9 +29,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Changing either argument would keep a different instantiation. Both Invoke calls
 			// that follow go through InvokerBase, so the call with an argument and the call
 			// without one are each referenced.
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Equality needs its own stub because == is a separate operator from the bool conversion.
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_Result = arg0 == arg1;
 			// Three generic arguments: two UnityEngine.Object parameters and the bool result. The
 			// Invoke call with arguments passes both operands, in the same order as the operator.
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Inequality is kept separately from equality, since visual scripts can call either
@@ -67,9 +67,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_Result = arg0 != arg1;
 			// Same three-argument invoker shape as the equality stub, because both operators share
 			// one signature.
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Method names join namespace, type and operator with underscores, so each name is unique
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Equality()
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Inequality()
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The VirtualMouseInput stubs repeat the pattern unchanged. Only the name ties a stub to
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Equality()
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Inequality()
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The on-screen control stubs start here. Each type gets the same three members: truth
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Equality()
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Inequality()
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// OnScreenControl has its own stubs alongside OnScreenButton and OnScreenStick. Each stub
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Equality()
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Inequality()
@@ -201,18 +201,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Equality()
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Inequality()
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// TouchSimulation follows the same three-stub pattern as the input types above it.
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Equality()
@@ -252,9 +252,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Inequality()
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The TextMeshPro stubs from here on use the same bodies as the input stubs. Only the
@@ -275,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextContainer_op_Equality()
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// TextMeshPro and TextMeshProUGUI each get their own set of stubs even though the bodies
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
@@ -328,18 +328,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Asset types such as TMP_Asset, TMP_ColorGradient and TMP_FontAsset are covered the same
@@ -370,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Equality()
@@ -380,9 +380,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Inequality()
@@ -390,18 +390,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Equality()
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Each type in this file has exactly three stubs. Removing one leaves that operator open
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Equality()
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Inequality()
@@ -453,18 +453,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Equality()
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The TMP_InputField stubs match the rest. The (bool) cast still yields false for a
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
@@ -515,18 +515,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
@@ -534,9 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This type gets the same three stubs as the others in the file, with no special handling.
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
@@ -576,18 +576,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// These are the last stubs in this file. A new type added to the class needs all three
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			var bool_Result = (bool)arg0;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 == arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 			var bool_Result = arg0 != arg1;
-			var __adapter_bool_op_Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null, arg0, arg1);
-			(__adapter_bool_op_Invoker as InvokerBase).Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 	}
 }
